@@ -1,5 +1,7 @@
 namespace BackendAPI.Game
 {
+    using BackEnd;
+    using BackEnd.Value;
     using BackendAPI.Util;
     using BackendAPI.Value;
 
@@ -110,7 +112,7 @@ namespace BackendAPI.Game
 
             return ServerBridge.GetInstance.PUT(
                 URLS.UPOST_RECEIVE_POSTITEM,
-                FuncName.UPOST_RECEIVE_POSTITEM, param);
+                FuncName.UPOST_RECEIVE_POSTITEM, param.GetValue());
         }
 
         /// <summary>
@@ -127,7 +129,7 @@ namespace BackendAPI.Game
 
             return ServerBridge.GetInstance.PUT(
                 URLS.UPOST_RECEIVE_POSTITEM,
-                FuncName.UPOST_RECEIVE_POSTITEM_ALL, param);
+                FuncName.UPOST_RECEIVE_POSTITEM_ALL, param.GetValue());
         }
     }
 

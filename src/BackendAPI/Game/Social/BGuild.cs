@@ -1,3 +1,5 @@
+using BackEnd;
+using BackEnd.Value;
 using BackendAPI.Util;
 using BackendAPI.Value;
 using System;
@@ -96,9 +98,9 @@ namespace BackendAPI.Game.Social
             param.Add("amount", amount);
             param.Add("type", "donate");
 
-            // Donation and use share one endpoint and differ only in the "type" field; amount
-            // stays positive for both.
-            return ServerBridge.GetInstance.POST(URLS.USE_GOODS_V3, FuncName.USE_GOODS_V3,
+            // Donation and use share one endpoint and differ in the "type" field and the function
+            // name; amount stays positive for both.
+            return ServerBridge.GetInstance.POST(URLS.USE_GOODS_V3, FuncName.CONTRIBUTE_GOODS_V3,
                 param.GetValue());
         }
         /// <summary>

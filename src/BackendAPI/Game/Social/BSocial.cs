@@ -1,3 +1,5 @@
+using BackEnd;
+using BackEnd.Value;
 using BackendAPI.Util;
 using BackendAPI.Value;
 

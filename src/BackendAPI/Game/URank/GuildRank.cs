@@ -1,3 +1,5 @@
+using BackEnd;
+using BackEnd.Value;
 using BackendAPI.Util;
 using BackendAPI.Value;
 using System.Text;
@@ -196,7 +198,7 @@ namespace BackendAPI.Game.URank
             paramAll.Add("table", "meta");
             paramAll.Add("params", param);
 
-            return UnionRank.GetInstance.UpdateScore(rankUuid, paramAll);
+            return UnionRank.GetInstance.UpdateScore(rankUuid, FuncName.POST_URANK_SAVE_META, paramAll);
         }
         /// <summary>
         /// 修改当前联盟分数数据
@@ -274,14 +276,14 @@ namespace BackendAPI.Game.URank
                 paramAll.Add(goodsType, value * -1);
                 param.Add("params", paramAll);
 
-                return UnionRank.GetInstance.UpdateScore(rankUuid, param);
+                return UnionRank.GetInstance.UpdateScore(rankUuid, FuncName.POST_URANK_USE_GOODS, param);
             }
             else
             {
                 paramAll.Add(goodsType, value);
                 param.Add("params", paramAll);
 
-                return UnionRank.GetInstance.UpdateScore(rankUuid, param);
+                return UnionRank.GetInstance.UpdateScore(rankUuid, FuncName.POST_URANK_CONTRIBUTE_GOODS, param);
             }
         }
         /// <summary>

@@ -1,3 +1,5 @@
+using BackEnd;
+using BackEnd.Value;
 using System.Text;
 using BackendAPI.Util;
 using BackendAPI.Value;
@@ -33,7 +35,7 @@ namespace BackendAPI.Game.URank
             // The enum name is lower-cased into the path, so User maps to "user" and Guild to
             // "guild".
             return ServerBridge.GetInstance.GET(string.Format(URLS.GET_URANK_TABLE_LIST, rankType.ToString().ToLower()),
-                FuncName.GET_URANK_TABLE_LIST);
+                string.Format(FuncName.GET_URANK_TABLE_LIST, rankType.ToString()));
         }
         /// <summary>
         /// 获取统一版排行榜列表
@@ -99,15 +101,16 @@ namespace BackendAPI.Game.URank
             // Format arguments are ordered uuid, type, score, and the URL template's placeholders
             // must match that order.
             return ServerBridge.GetInstance.GET(string.Format(URLS.GET_URANK_SCORE_RANK, rankUuid,
-                rankType.ToString().ToLower(), score), FuncName.GET_URANK_SCORE_RANK);
+                rankType.ToString().ToLower(), score), string.Format(FuncName.GET_URANK_SCORE_RANK, rankType.ToString()));
         }
 
         /// <summary>
         /// 更新排行榜分数
         /// </summary>
         /// <param name="rankUuid">排行榜id</param>
+        /// <param name="funcName">调用方的函数名（FuncName）</param>
         /// <param name="param">要保存的param对象</param>
-        internal BackendReturnObject UpdateScore(string rankUuid, Param param)
+        internal BackendReturnObject UpdateScore(string rankUuid, string funcName, Param param)
         {
             if (string.IsNullOrEmpty(rankUuid))
             {
@@ -123,7 +126,7 @@ namespace BackendAPI.Game.URank
             Param postParam = new Param();
             postParam.Add("rankData", param);
             return ServerBridge.GetInstance.POST(string.Format(URLS.POST_URANK_SAVE_SCORE, rankUuid),
-                FuncName.POST_URANK_SAVE_SCORE, postParam.GetValue());
+                funcName, postParam.GetValue());
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using BackEnd;
+using BackEnd.Value;
 using BackendAPI.Util;
 using BackendAPI.Value;
 using System.Text;
@@ -174,7 +176,7 @@ namespace BackendAPI.Game.URank
             paramAll.Add("table", tableName);
             paramAll.Add("params", param);
             paramAll.Add("inDate", rowIndate);
-            return UnionRank.GetInstance.UpdateScore(rankUuid, paramAll);
+            return UnionRank.GetInstance.UpdateScore(rankUuid, FuncName.POST_URANK_SAVE_SCORE, paramAll);
         }
 
         /// <summary>
