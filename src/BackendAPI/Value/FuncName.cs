@@ -81,13 +81,13 @@ namespace BackendAPI.Value
         /// </summary>
         internal static readonly string GET_RECEIVED_MESSAGE_LIST = "Backend.Social.Message.GetReceivedMessageList";
         internal static readonly string GET_RECEIVED_MESSAGE = "Backend.Social.Message.GetReceivedMessage";
-        internal static readonly string GET_SENT_MESSAGE_LIST = "Backend.Social.Message.GetReceivedMessageList";
+        internal static readonly string GET_SENT_MESSAGE_LIST = "Backend.Social.Message.GetSentMessageList";
         internal static readonly string GET_SENT_MESSAGE = "Backend.Social.Message.GetSentMessage";
 
         internal static readonly string SEND_MESSAGE = "Backend.Social.Message.SendMessage";
 
         internal static readonly string DELETE_RECEVIED_MESSAGE = "Backend.Social.Message.DeleteReceivedMessage";
-        internal static readonly string DELETE_SENT_MESSAGE = "Backend.Social.Message.GetSentMessageList";
+        internal static readonly string DELETE_SENT_MESSAGE = "Backend.Social.Message.DeleteSentMessage";
         #endregion
         #region GUILD
 
@@ -240,7 +240,7 @@ namespace BackendAPI.Value
 
         internal static readonly string GET_GUILD_RANK_LIST = "Backend.Rank.GuildRankList";
         internal static readonly string GET_GUILD_RANK = "Backend.Rank.GetGuildRankByUuid";
-        internal static readonly string GET_GUILD_RANK_BY_SCORE = "Backend.Rank.GuildRankList";
+        internal static readonly string GET_GUILD_RANK_BY_SCORE = "Backend.Rank.GetGuildRankByScore";
         internal static readonly string GET_GUILD_RANK_BY_INDATE = "Backend.Rank.GetGuildRankByIndate";
         #endregion
         #region REAL TIME RANK
@@ -331,7 +331,7 @@ namespace BackendAPI.Value
         internal static readonly string GET_GAME_LOG = "Backend.GameLog.GetLog";
         internal static readonly string GET_CHART = "Backend.Chart.GetChartContents";
 
-        internal static readonly string GET_CHARTLIST_V2 = "Backend.Chart.Backend.Chart.GetChartList";
+        internal static readonly string GET_CHARTLIST_V2 = "Backend.Chart.GetChartList";
         internal static readonly string GET_CHART_V2 = "Backend.Chart.GetChartContents";
 
         #endregion
