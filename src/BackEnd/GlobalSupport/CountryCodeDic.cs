@@ -14,7 +14,7 @@ namespace BackEnd.GlobalSupport
             // ContainsValue scans every entry, so this lookup is linear in the table size. The
             // check matters because FirstOrDefault on a miss would return default(CountryCode),
             // and that is not guaranteed to be NONE.
-            if (!CountryCode2.Code.ContainsValue(code))
+            if (!CountryCodeTable.Code.ContainsValue(code))
             {
                 // Null, empty and unknown codes all end up here. Callers cannot tell those cases
                 // apart from an input that was literally "null", because NONE maps to "null" as
@@ -24,7 +24,7 @@ namespace BackEnd.GlobalSupport
             // The match is ordinal and case-sensitive, so "gh" does not resolve to Ghana and falls
             // through to NONE above. If two keys ever shared a code, the first entry in
             // enumeration order would win. Keep the codes unique for that reason.
-            return CountryCode2.Code.FirstOrDefault(x => x.Value == code).Key;
+            return CountryCodeTable.Code.FirstOrDefault(x => x.Value == code).Key;
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace BackEnd.GlobalSupport
             // parameter on both hit and miss.
             string codeValue = string.Empty;
 
-            if (!CountryCode2.Code.TryGetValue(code, out codeValue))
+            if (!CountryCodeTable.Code.TryGetValue(code, out codeValue))
             {
                 // This path is taken for enum values that have no entry in the table, such as a
                 // numeric cast outside the defined members. It gives the same text that NONE maps
@@ -53,7 +53,7 @@ namespace BackEnd.GlobalSupport
     /// Single source of truth for both directions of conversion. Every CountryCode member that
     /// should convert needs exactly one entry here, with a code not used by any other entry.
     /// </summary>
-    class CountryCode2
+    class CountryCodeTable
     {
         /// <summary>
         /// A duplicate key throws while the type initializer runs, which surfaces as a
